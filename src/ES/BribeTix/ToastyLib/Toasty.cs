@@ -1240,7 +1240,7 @@ namespace ES.BribeTix.ToastyLib
             /// A static Java call with no parameters, so no argument array is passed. Whether the
             /// same Java object comes back each time is decided by the Java side.
             /// </summary>
-            public static global::ES.BribeTix.ToastyLib.Toasty.Config Instance
+            public static unsafe global::ES.BribeTix.ToastyLib.Toasty.Config Instance
             {
                 [Register("getInstance", "()Les/bribetix/toasty/Toasty$Config;", "GetGetInstanceHandler")]
                 get
