@@ -10,23 +10,18 @@ using Java.Interop;
 
 namespace Android.Runtime
 {
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Constructor)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
     public sealed class RegisterAttribute : Attribute
     {
+        // The stand-in reads no registration: the JNI names it uses come from the __id strings.
         public RegisterAttribute(string name)
         {
-            Name = name;
         }
 
-        public RegisterAttribute(string name, string signature, string connector) : this(name)
+        public RegisterAttribute(string name, string signature, string connector)
         {
-            Signature = signature;
-            Connector = connector;
         }
 
-        public string Name { get; private set; }
-        public string Signature { get; private set; }
-        public string Connector { get; private set; }
         public bool DoNotGenerateAcw { get; set; }
     }
 

@@ -7,7 +7,7 @@ using Java.Interop;
 
 namespace Java.Lang
 {
-    public interface ICharSequence : IDisposable
+    public interface ICharSequence
     {
         IntPtr Handle { get; }
     }
