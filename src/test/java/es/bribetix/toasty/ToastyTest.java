@@ -28,6 +28,14 @@ public class ToastyTest {
     }
 
     @Test
+    public void exampleShowsEachKindInTheLookItSets() {
+        Runtime.run("Example.dll", "Example.Show", RuntimeEnvironment.getApplication());
+        List<String> shown = ExampleHost.shownNotices();
+        assertEquals(6, shown.size());
+        assertTrue(shown.toString(), shown.stream().allMatch(line -> line.contains("text #FFFFFFFF 18sp bold")));
+    }
+
+    @Test
     public void presetKindsShowTheirColourAndIcon() {
         assertEquals(List.of(
                 "\"Saved\" on #FF388E3C, icon checkbox_on_background in #FFFFFFFF, " + DEFAULT_TEXT + ", short",
