@@ -77,6 +77,7 @@ namespace Android.Runtime
         delegate IntPtr NewStringFn(IntPtr env, char* chars, int length);
 
         static readonly Dictionary<int, Delegate> functions = new Dictionary<int, Delegate>();
+        static readonly JniPeerMembers classMembers = new JniPeerMembers("java/lang/Class", typeof(Java.Lang.Object));
 
         internal static IntPtr Handle
         {
@@ -177,7 +178,7 @@ namespace Android.Runtime
             IntPtr klass = Function<Fn1>(31)(handle, jobject);
             try
             {
-                return CallStringMethod(klass, "java/lang/Class", "getName").Replace('.', '/');
+                return CallStringMethod(klass, classMembers, "getName.()Ljava/lang/String;").Replace('.', '/');
             }
             finally
             {
@@ -198,18 +199,15 @@ namespace Android.Runtime
             if (throwable == IntPtr.Zero)
                 return result;
             Function<Fn0>(17)(handle);
-            string text = CallStringMethod(throwable, "java/lang/Object", "toString");
+            string text = CallStringMethod(throwable, Java.Lang.Object._members, "toString.()Ljava/lang/String;");
             DeleteLocalRef(throwable);
             throw new Exception(text);
         }
 
-        // Calls a public no-argument method of the Java class className that returns a String.
-        static string CallStringMethod(IntPtr jobject, string className, string name)
+        // Calls a no-argument method that returns a String, its id cached in the class's members.
+        static string CallStringMethod(IntPtr jobject, JniPeerMembers members, string encodedMember)
         {
-            IntPtr klass = FindClass(className);
-            IntPtr method = GetMethodID(klass, name, "()Ljava/lang/String;", false);
-            DeleteLocalRef(klass);
-            IntPtr jstring = CallObjectMethod(jobject, method, null);
+            IntPtr jstring = CallObjectMethod(jobject, members.GetMethodID(encodedMember, false), null);
             IntPtr length = Function<Fn1>(164)(handle, jstring);
             IntPtr chars = Function<Fn2>(165)(handle, jstring, IntPtr.Zero);
             try

@@ -18,7 +18,7 @@ namespace Java.Lang
     /// </summary>
     public class Object : IDisposable
     {
-        static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Object", typeof(Object));
+        internal static readonly JniPeerMembers _members = new XAPeerMembers("java/lang/Object", typeof(Object));
 
         public Object(IntPtr handle, JniHandleOwnership transfer)
         {
