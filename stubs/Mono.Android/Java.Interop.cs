@@ -168,8 +168,8 @@ namespace Java.Interop
         }
 
         /// <summary>
-        /// Finds "javaType:ManagedType" in mappings and gives the managed type's name (Mono's
-        /// Type.GetType reads a nested type's '/' as '+'); null when unmapped.
+        /// Finds "javaType:ManagedType" in mappings and gives the managed type's name, a nested
+        /// type's '/' turned into the '+' that Type.GetType wants; null when unmapped.
         /// </summary>
         public static string LookupTypeMapping(string[] mappings, string javaType)
         {
@@ -177,7 +177,7 @@ namespace Java.Interop
             foreach (string mapping in mappings)
             {
                 if (mapping.StartsWith(prefix, StringComparison.Ordinal))
-                    return mapping.Substring(prefix.Length);
+                    return mapping.Substring(prefix.Length).Replace('/', '+');
             }
             return null;
         }
