@@ -191,12 +191,12 @@ namespace ES.BribeTix.ToastyLib
         /// </summary>
         public static global::Android.Widget.Toast Custom(global::Android.Content.Context context, string message, global::Android.Graphics.Drawables.Drawable icon, int duration, bool withIcon)
         {
-            Java.Lang.String mString_M2 = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Custom(context, (global::Java.Lang.ICharSequence)mString_M2, icon, duration, withIcon);
+            Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
+            global::Android.Widget.Toast toast = Custom(context, (global::Java.Lang.ICharSequence)java_message, icon, duration, withIcon);
             // By this point the Toast has already been obtained; only the temporary Java string is
             // released here.
-            if (mString_M2 != null) 
-                mString_M2.Dispose();
+            if (java_message != null) 
+                java_message.Dispose();
             return toast;
         }
 
@@ -237,10 +237,10 @@ namespace ES.BribeTix.ToastyLib
         /// </summary>
         public static global::Android.Widget.Toast Custom(global::Android.Content.Context context, string message, global::Android.Graphics.Drawables.Drawable icon, int tintColor, int duration, bool withIcon, bool shouldTint)
         {
-            Java.Lang.String mString_M3 = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Custom(context, (global::Java.Lang.ICharSequence)mString_M3, icon, tintColor, duration, withIcon, shouldTint);
-            if (mString_M3 != null) 
-                mString_M3.Dispose();
+            Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
+            global::Android.Widget.Toast toast = Custom(context, (global::Java.Lang.ICharSequence)java_message, icon, tintColor, duration, withIcon, shouldTint);
+            if (java_message != null) 
+                java_message.Dispose();
             return toast;
         }
 
@@ -279,10 +279,10 @@ namespace ES.BribeTix.ToastyLib
         /// </summary>
         public static global::Android.Widget.Toast Custom(global::Android.Content.Context context, string message, int iconRes, int tintColor, int duration, bool withIcon, bool shouldTint)
         {
-            Java.Lang.String mString_M7 = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Custom(context, (global::Java.Lang.ICharSequence)mString_M7, iconRes, tintColor, duration, withIcon, shouldTint);
-            if (mString_M7 != null) 
-                mString_M7.Dispose();
+            Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
+            global::Android.Widget.Toast toast = Custom(context, (global::Java.Lang.ICharSequence)java_message, iconRes, tintColor, duration, withIcon, shouldTint);
+            if (java_message != null) 
+                java_message.Dispose();
             return toast;
         }
 
@@ -380,10 +380,10 @@ namespace ES.BribeTix.ToastyLib
         /// </summary>
         public static global::Android.Widget.Toast Error(global::Android.Content.Context context, string message)
         {
-            Java.Lang.String mString_M11 = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Error(context, (global::Java.Lang.ICharSequence)mString_M11);
-            if (mString_M11 != null) 
-                mString_M11.Dispose();
+            Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
+            global::Android.Widget.Toast toast = Error(context, (global::Java.Lang.ICharSequence)java_message);
+            if (java_message != null) 
+                java_message.Dispose();
             return toast;
         }
 
@@ -411,10 +411,10 @@ namespace ES.BribeTix.ToastyLib
 
         public static global::Android.Widget.Toast Error(global::Android.Content.Context context, string message, int duration)
         {
-            Java.Lang.String mString_M12 = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Error(context, (global::Java.Lang.ICharSequence)mString_M12, duration);
-            if (mString_M12 != null) 
-                mString_M12.Dispose();
+            Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
+            global::Android.Widget.Toast toast = Error(context, (global::Java.Lang.ICharSequence)java_message, duration);
+            if (java_message != null) 
+                java_message.Dispose();
             return toast;
         }
 
@@ -443,10 +443,10 @@ namespace ES.BribeTix.ToastyLib
 
         public static global::Android.Widget.Toast Error(global::Android.Content.Context context, string message, int duration, bool withIcon)
         {
-            Java.Lang.String mString_M13 = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Error(context, (global::Java.Lang.ICharSequence)mString_M13, duration, withIcon);
-            if (mString_M13 != null) 
-                mString_M13.Dispose();
+            Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
+            global::Android.Widget.Toast toast = Error(context, (global::Java.Lang.ICharSequence)java_message, duration, withIcon);
+            if (java_message != null) 
+                java_message.Dispose();
             return toast;
         }
 
@@ -530,10 +530,10 @@ namespace ES.BribeTix.ToastyLib
 
         public static global::Android.Widget.Toast Info(global::Android.Content.Context context, string message)
         {
-            Java.Lang.String mString_M16 = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Info(context, (global::Java.Lang.ICharSequence)mString_M16);
-            if (mString_M16 != null) 
-                mString_M16.Dispose();
+            Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
+            global::Android.Widget.Toast toast = Info(context, (global::Java.Lang.ICharSequence)java_message);
+            if (java_message != null) 
+                java_message.Dispose();
             return toast;
         }
 
@@ -561,10 +561,10 @@ namespace ES.BribeTix.ToastyLib
 
         public static global::Android.Widget.Toast Info(global::Android.Content.Context context, string message, int duration)
         {
-            Java.Lang.String mString_M17 = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Info(context, (global::Java.Lang.ICharSequence)mString_M17, duration);
-            if (mString_M17 != null) 
-                mString_M17.Dispose();
+            Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
+            global::Android.Widget.Toast toast = Info(context, (global::Java.Lang.ICharSequence)java_message, duration);
+            if (java_message != null) 
+                java_message.Dispose();
             return toast;
         }
 
@@ -593,10 +593,10 @@ namespace ES.BribeTix.ToastyLib
 
         public static global::Android.Widget.Toast Info(global::Android.Content.Context context, string message, int duration, bool withIcon)
         {
-            Java.Lang.String mString_M18 = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Info(context, (global::Java.Lang.ICharSequence)mString_M18, duration, withIcon);
-            if (mString_M18 != null) 
-                mString_M18.Dispose();
+            Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
+            global::Android.Widget.Toast toast = Info(context, (global::Java.Lang.ICharSequence)java_message, duration, withIcon);
+            if (java_message != null) 
+                java_message.Dispose();
             return toast;
         }
 
@@ -738,10 +738,10 @@ namespace ES.BribeTix.ToastyLib
 
         public static global::Android.Widget.Toast Normal(global::Android.Content.Context context, string message)
         {
-            Java.Lang.String mString_M20 = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Normal(context, (global::Java.Lang.ICharSequence)mString_M20);
-            if (mString_M20 != null) 
-                mString_M20.Dispose();
+            Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
+            global::Android.Widget.Toast toast = Normal(context, (global::Java.Lang.ICharSequence)java_message);
+            if (java_message != null) 
+                java_message.Dispose();
             return toast;
         }
 
@@ -773,10 +773,10 @@ namespace ES.BribeTix.ToastyLib
 
         public static global::Android.Widget.Toast Normal(global::Android.Content.Context context, string message, global::Android.Graphics.Drawables.Drawable icon)
         {
-            Java.Lang.String mString_M21 = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Normal(context, (global::Java.Lang.ICharSequence)mString_M21, icon);
-            if (mString_M21 != null) 
-                mString_M21.Dispose();
+            Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
+            global::Android.Widget.Toast toast = Normal(context, (global::Java.Lang.ICharSequence)java_message, icon);
+            if (java_message != null) 
+                java_message.Dispose();
             return toast;
         }
 
@@ -804,10 +804,10 @@ namespace ES.BribeTix.ToastyLib
 
         public static global::Android.Widget.Toast Normal(global::Android.Content.Context context, string message, int duration)
         {
-            Java.Lang.String mString_M22 = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Normal(context, (global::Java.Lang.ICharSequence)mString_M22, duration);
-            if (mString_M22 != null) 
-                mString_M22.Dispose();
+            Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
+            global::Android.Widget.Toast toast = Normal(context, (global::Java.Lang.ICharSequence)java_message, duration);
+            if (java_message != null) 
+                java_message.Dispose();
             return toast;
         }
 
@@ -840,10 +840,10 @@ namespace ES.BribeTix.ToastyLib
 
         public static global::Android.Widget.Toast Normal(global::Android.Content.Context context, string message, int duration, global::Android.Graphics.Drawables.Drawable icon)
         {
-            Java.Lang.String mString_M23 = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Normal(context, (global::Java.Lang.ICharSequence)mString_M23, duration, icon);
-            if (mString_M23 != null) 
-                mString_M23.Dispose();
+            Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
+            global::Android.Widget.Toast toast = Normal(context, (global::Java.Lang.ICharSequence)java_message, duration, icon);
+            if (java_message != null) 
+                java_message.Dispose();
             return toast;
         }
 
@@ -878,10 +878,10 @@ namespace ES.BribeTix.ToastyLib
 
         public static global::Android.Widget.Toast Normal(global::Android.Content.Context context, string message, int duration, global::Android.Graphics.Drawables.Drawable icon, bool withIcon)
         {
-            Java.Lang.String mString_M24 = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Normal(context, (global::Java.Lang.ICharSequence)mString_M24, duration, icon, withIcon);
-            if (mString_M24 != null) 
-                mString_M24.Dispose();
+            Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
+            global::Android.Widget.Toast toast = Normal(context, (global::Java.Lang.ICharSequence)java_message, duration, icon, withIcon);
+            if (java_message != null) 
+                java_message.Dispose();
             return toast;
         }
 
@@ -965,10 +965,10 @@ namespace ES.BribeTix.ToastyLib
 
         public static global::Android.Widget.Toast Success(global::Android.Content.Context context, string message)
         {
-            Java.Lang.String mString_M25 = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Success(context, (global::Java.Lang.ICharSequence)mString_M25);
-            if (mString_M25 != null) 
-                mString_M25.Dispose();
+            Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
+            global::Android.Widget.Toast toast = Success(context, (global::Java.Lang.ICharSequence)java_message);
+            if (java_message != null) 
+                java_message.Dispose();
             return toast;
         }
 
@@ -996,10 +996,10 @@ namespace ES.BribeTix.ToastyLib
 
         public static global::Android.Widget.Toast Success(global::Android.Content.Context context, string message, int duration)
         {
-            Java.Lang.String mString_M26 = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Success(context, (global::Java.Lang.ICharSequence)mString_M26, duration);
-            if (mString_M26 != null) 
-                mString_M26.Dispose();
+            Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
+            global::Android.Widget.Toast toast = Success(context, (global::Java.Lang.ICharSequence)java_message, duration);
+            if (java_message != null) 
+                java_message.Dispose();
             return toast;
         }
 
@@ -1028,10 +1028,10 @@ namespace ES.BribeTix.ToastyLib
 
         public static global::Android.Widget.Toast Success(global::Android.Content.Context context, string message, int duration, bool withIcon)
         {
-            Java.Lang.String mString_M27 = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Success(context, (global::Java.Lang.ICharSequence)mString_M27, duration, withIcon);
-            if (mString_M27 != null) 
-                mString_M27.Dispose();
+            Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
+            global::Android.Widget.Toast toast = Success(context, (global::Java.Lang.ICharSequence)java_message, duration, withIcon);
+            if (java_message != null) 
+                java_message.Dispose();
             return toast;
         }
 
@@ -1115,10 +1115,10 @@ namespace ES.BribeTix.ToastyLib
 
         public static global::Android.Widget.Toast Warning(global::Android.Content.Context context, string message)
         {
-            Java.Lang.String mString_M29 = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Warning(context, (global::Java.Lang.ICharSequence)mString_M29);
-            if (mString_M29 != null) 
-                mString_M29.Dispose();
+            Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
+            global::Android.Widget.Toast toast = Warning(context, (global::Java.Lang.ICharSequence)java_message);
+            if (java_message != null) 
+                java_message.Dispose();
             return toast;
         }
 
@@ -1146,10 +1146,10 @@ namespace ES.BribeTix.ToastyLib
 
         public static global::Android.Widget.Toast Warning(global::Android.Content.Context context, string message, int duration)
         {
-            Java.Lang.String mString_M30 = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Warning(context, (global::Java.Lang.ICharSequence)mString_M30, duration);
-            if (mString_M30 != null) 
-                mString_M30.Dispose();
+            Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
+            global::Android.Widget.Toast toast = Warning(context, (global::Java.Lang.ICharSequence)java_message, duration);
+            if (java_message != null) 
+                java_message.Dispose();
             return toast;
         }
 
@@ -1178,10 +1178,10 @@ namespace ES.BribeTix.ToastyLib
 
         public static global::Android.Widget.Toast Warning(global::Android.Content.Context context, string message, int duration, bool withIcon)
         {
-            Java.Lang.String mString_M31 = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Warning(context, (global::Java.Lang.ICharSequence)mString_M31, duration, withIcon);
-            if (mString_M31 != null) 
-                mString_M31.Dispose();
+            Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
+            global::Android.Widget.Toast toast = Warning(context, (global::Java.Lang.ICharSequence)java_message, duration, withIcon);
+            if (java_message != null) 
+                java_message.Dispose();
             return toast;
         }
 
