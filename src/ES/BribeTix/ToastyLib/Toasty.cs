@@ -192,7 +192,7 @@ namespace ES.BribeTix.ToastyLib
         public static global::Android.Widget.Toast Custom(global::Android.Content.Context context, string message, global::Android.Graphics.Drawables.Drawable icon, int duration, bool withIcon)
         {
             Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Custom(context, (global::Java.Lang.ICharSequence)java_message, icon, duration, withIcon);
+            global::Android.Widget.Toast toast = Custom(context, java_message, icon, duration, withIcon);
             // By this point the Toast has already been obtained; only the temporary Java string is
             // released here.
             if (java_message != null) 
@@ -238,7 +238,7 @@ namespace ES.BribeTix.ToastyLib
         public static global::Android.Widget.Toast Custom(global::Android.Content.Context context, string message, global::Android.Graphics.Drawables.Drawable icon, int tintColor, int duration, bool withIcon, bool shouldTint)
         {
             Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Custom(context, (global::Java.Lang.ICharSequence)java_message, icon, tintColor, duration, withIcon, shouldTint);
+            global::Android.Widget.Toast toast = Custom(context, java_message, icon, tintColor, duration, withIcon, shouldTint);
             if (java_message != null) 
                 java_message.Dispose();
             return toast;
@@ -280,7 +280,7 @@ namespace ES.BribeTix.ToastyLib
         public static global::Android.Widget.Toast Custom(global::Android.Content.Context context, string message, int iconRes, int tintColor, int duration, bool withIcon, bool shouldTint)
         {
             Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Custom(context, (global::Java.Lang.ICharSequence)java_message, iconRes, tintColor, duration, withIcon, shouldTint);
+            global::Android.Widget.Toast toast = Custom(context, java_message, iconRes, tintColor, duration, withIcon, shouldTint);
             if (java_message != null) 
                 java_message.Dispose();
             return toast;
@@ -381,7 +381,7 @@ namespace ES.BribeTix.ToastyLib
         public static global::Android.Widget.Toast Error(global::Android.Content.Context context, string message)
         {
             Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Error(context, (global::Java.Lang.ICharSequence)java_message);
+            global::Android.Widget.Toast toast = Error(context, java_message);
             if (java_message != null) 
                 java_message.Dispose();
             return toast;
@@ -412,7 +412,7 @@ namespace ES.BribeTix.ToastyLib
         public static global::Android.Widget.Toast Error(global::Android.Content.Context context, string message, int duration)
         {
             Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Error(context, (global::Java.Lang.ICharSequence)java_message, duration);
+            global::Android.Widget.Toast toast = Error(context, java_message, duration);
             if (java_message != null) 
                 java_message.Dispose();
             return toast;
@@ -444,7 +444,7 @@ namespace ES.BribeTix.ToastyLib
         public static global::Android.Widget.Toast Error(global::Android.Content.Context context, string message, int duration, bool withIcon)
         {
             Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Error(context, (global::Java.Lang.ICharSequence)java_message, duration, withIcon);
+            global::Android.Widget.Toast toast = Error(context, java_message, duration, withIcon);
             if (java_message != null) 
                 java_message.Dispose();
             return toast;
@@ -531,7 +531,7 @@ namespace ES.BribeTix.ToastyLib
         public static global::Android.Widget.Toast Info(global::Android.Content.Context context, string message)
         {
             Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Info(context, (global::Java.Lang.ICharSequence)java_message);
+            global::Android.Widget.Toast toast = Info(context, java_message);
             if (java_message != null) 
                 java_message.Dispose();
             return toast;
@@ -562,7 +562,7 @@ namespace ES.BribeTix.ToastyLib
         public static global::Android.Widget.Toast Info(global::Android.Content.Context context, string message, int duration)
         {
             Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Info(context, (global::Java.Lang.ICharSequence)java_message, duration);
+            global::Android.Widget.Toast toast = Info(context, java_message, duration);
             if (java_message != null) 
                 java_message.Dispose();
             return toast;
@@ -594,7 +594,7 @@ namespace ES.BribeTix.ToastyLib
         public static global::Android.Widget.Toast Info(global::Android.Content.Context context, string message, int duration, bool withIcon)
         {
             Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Info(context, (global::Java.Lang.ICharSequence)java_message, duration, withIcon);
+            global::Android.Widget.Toast toast = Info(context, java_message, duration, withIcon);
             if (java_message != null) 
                 java_message.Dispose();
             return toast;
@@ -739,7 +739,7 @@ namespace ES.BribeTix.ToastyLib
         public static global::Android.Widget.Toast Normal(global::Android.Content.Context context, string message)
         {
             Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Normal(context, (global::Java.Lang.ICharSequence)java_message);
+            global::Android.Widget.Toast toast = Normal(context, java_message);
             if (java_message != null) 
                 java_message.Dispose();
             return toast;
@@ -774,7 +774,7 @@ namespace ES.BribeTix.ToastyLib
         public static global::Android.Widget.Toast Normal(global::Android.Content.Context context, string message, global::Android.Graphics.Drawables.Drawable icon)
         {
             Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Normal(context, (global::Java.Lang.ICharSequence)java_message, icon);
+            global::Android.Widget.Toast toast = Normal(context, java_message, icon);
             if (java_message != null) 
                 java_message.Dispose();
             return toast;
@@ -805,7 +805,7 @@ namespace ES.BribeTix.ToastyLib
         public static global::Android.Widget.Toast Normal(global::Android.Content.Context context, string message, int duration)
         {
             Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Normal(context, (global::Java.Lang.ICharSequence)java_message, duration);
+            global::Android.Widget.Toast toast = Normal(context, java_message, duration);
             if (java_message != null) 
                 java_message.Dispose();
             return toast;
@@ -841,7 +841,7 @@ namespace ES.BribeTix.ToastyLib
         public static global::Android.Widget.Toast Normal(global::Android.Content.Context context, string message, int duration, global::Android.Graphics.Drawables.Drawable icon)
         {
             Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Normal(context, (global::Java.Lang.ICharSequence)java_message, duration, icon);
+            global::Android.Widget.Toast toast = Normal(context, java_message, duration, icon);
             if (java_message != null) 
                 java_message.Dispose();
             return toast;
@@ -879,7 +879,7 @@ namespace ES.BribeTix.ToastyLib
         public static global::Android.Widget.Toast Normal(global::Android.Content.Context context, string message, int duration, global::Android.Graphics.Drawables.Drawable icon, bool withIcon)
         {
             Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Normal(context, (global::Java.Lang.ICharSequence)java_message, duration, icon, withIcon);
+            global::Android.Widget.Toast toast = Normal(context, java_message, duration, icon, withIcon);
             if (java_message != null) 
                 java_message.Dispose();
             return toast;
@@ -966,7 +966,7 @@ namespace ES.BribeTix.ToastyLib
         public static global::Android.Widget.Toast Success(global::Android.Content.Context context, string message)
         {
             Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Success(context, (global::Java.Lang.ICharSequence)java_message);
+            global::Android.Widget.Toast toast = Success(context, java_message);
             if (java_message != null) 
                 java_message.Dispose();
             return toast;
@@ -997,7 +997,7 @@ namespace ES.BribeTix.ToastyLib
         public static global::Android.Widget.Toast Success(global::Android.Content.Context context, string message, int duration)
         {
             Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Success(context, (global::Java.Lang.ICharSequence)java_message, duration);
+            global::Android.Widget.Toast toast = Success(context, java_message, duration);
             if (java_message != null) 
                 java_message.Dispose();
             return toast;
@@ -1029,7 +1029,7 @@ namespace ES.BribeTix.ToastyLib
         public static global::Android.Widget.Toast Success(global::Android.Content.Context context, string message, int duration, bool withIcon)
         {
             Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Success(context, (global::Java.Lang.ICharSequence)java_message, duration, withIcon);
+            global::Android.Widget.Toast toast = Success(context, java_message, duration, withIcon);
             if (java_message != null) 
                 java_message.Dispose();
             return toast;
@@ -1116,7 +1116,7 @@ namespace ES.BribeTix.ToastyLib
         public static global::Android.Widget.Toast Warning(global::Android.Content.Context context, string message)
         {
             Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Warning(context, (global::Java.Lang.ICharSequence)java_message);
+            global::Android.Widget.Toast toast = Warning(context, java_message);
             if (java_message != null) 
                 java_message.Dispose();
             return toast;
@@ -1147,7 +1147,7 @@ namespace ES.BribeTix.ToastyLib
         public static global::Android.Widget.Toast Warning(global::Android.Content.Context context, string message, int duration)
         {
             Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Warning(context, (global::Java.Lang.ICharSequence)java_message, duration);
+            global::Android.Widget.Toast toast = Warning(context, java_message, duration);
             if (java_message != null) 
                 java_message.Dispose();
             return toast;
@@ -1179,7 +1179,7 @@ namespace ES.BribeTix.ToastyLib
         public static global::Android.Widget.Toast Warning(global::Android.Content.Context context, string message, int duration, bool withIcon)
         {
             Java.Lang.String java_message = (message == null) ? null : new Java.Lang.String(message);
-            global::Android.Widget.Toast toast = Warning(context, (global::Java.Lang.ICharSequence)java_message, duration, withIcon);
+            global::Android.Widget.Toast toast = Warning(context, java_message, duration, withIcon);
             if (java_message != null) 
                 java_message.Dispose();
             return toast;
